@@ -7,6 +7,7 @@
 </head>
 <body>
   <h1>Culture and tradition of Bangladesh</h1>
+  <p><%: Html.ActionLink("About", "About") %> | <%: Html.ActionLink("PopUp", "Index", "PopUp") %></p>
   <% foreach (var info in Model) { %>
   <div><img src="<%: Url.Content(info.ImagePath) %>" alt="" onmouseover="showPopUp(<%: info.Id %>)" /> <%: info.Text %></div>
   <% } %>
