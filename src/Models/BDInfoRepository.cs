@@ -25,7 +25,7 @@ namespace PopupMagic.Models
           allList = new List<BDInfo>();
           // Ids run 0 to 10 in array order, and lookups go by the Id field, not by the list
           // position.
-          BDInfo[] infoArr = new BDInfo[] {         
+          allList.AddRange(new BDInfo[] {
           new BDInfo(0,@"~/Content/Bangladesh/Flag/f.jpg","Flag of Bangladesh", "http://en.wikipedia.org/wiki/Bangladesh"),
           new BDInfo(1,@"~/Content/Bangladesh/Flag/c.jpg","Coat of Arms", "http://en.wikipedia.org/wiki/Bangladesh"),
           new BDInfo(2,@"~/Content/Bangladesh/Flag/m.jpg","Map of Bangladesh", "http://en.wikipedia.org/wiki/Bangladesh"),
@@ -37,8 +37,7 @@ namespace PopupMagic.Models
           new BDInfo(8,@"~/Content/Bangladesh/Culture/b.jpg","Baishakh at  Bangladesh", "http://en.wikipedia.org/wiki/Pohela_Baishakh"),
           new BDInfo(9,@"~/Content/Bangladesh/cricket/m.jpg","Bangladesh at Cricket", "http://en.wikipedia.org/wiki/Bangladesh_cricket_team"),
           new BDInfo(10,@"~/Content/Bangladesh/cricket/s.jpg","Bangladesh at Cricket", "http://en.wikipedia.org/wiki/Bangladesh_cricket_team"),
-          };
-            allList.AddRange(infoArr);
+          });
         }
 
         public BDInfo GetBdInfo(int id) {
